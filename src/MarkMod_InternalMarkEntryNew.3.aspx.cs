@@ -23,7 +23,16 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
 
     protected void SelectedIndexChanged(object sender, EventArgs e)
     {
-
+        GridViewRow subject = GridView1.SelectedRow;
+        lblTestName.InnerText = ((Label)subject.FindControl("lblsubject")).Text;
+        GridView2.DataSource = GetData("select c.criteria_no, c.test, c.max_mark, c.min_mark, c.bind, c.bindnote, e.exam_code as examcode,"
+            + " to_char(e.exam_date, 'DD/MM/YYYY') as exmdt, extract(day from e.exam_date)::int as examdate, extract(month from e.exam_date)::int as exammonth, extract(year from e.exam_date)::int as examyear,"
+            + " to_char(e.entry_date, 'DD/MM/YYYY') as entdt, extract(day from e.entry_date)::int as entrydate, extract(month from e.entry_date)::int as entrymonth, extract(year from e.entry_date)::int as entryyear,"
+            + " e.duration_hours as durationhrs, e.duration_hours as durationhours, e.duration_mins as durationmins"
+            + " from criteria c left join exam e on e.criteria_no = c.criteria_no and not e.retest where c.subject_no = @subject order by c.criteria_no",
+            "@subject", int.Parse(((Label)subject.FindControl("lblsubno")).Text));
+        GridView2.DataBind();
+        GridView2.Visible = true;
     }
     #endregion
 
@@ -31,15 +40,15 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
 
     /// <summary>
     /// This runs both on first bind and when rows are rebuilt from view state on postback. The
-    /// DataBinding handler in BuildSnoField sets the number only during a bind, so this keeps
-    /// "S.No" filled on postbacks. Example: RowIndex 0 shows 1.
+    /// DataBinding handler of GridView1's S.No label (__BuildControl__control6) sets the number only
+    /// during a bind, so this keeps "S.No" filled on postbacks. Example: RowIndex 0 shows 1.
     /// </summary>
     protected void OnRowCreated(object sender, GridViewRowEventArgs e)
     {
-        // Header, footer and pager rows have no "lblsno1", so FindControl would return null there.
+        // Header, footer and pager rows have no "lblSno", so FindControl would return null there.
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
-            Label lsno = (Label)e.Row.FindControl("lblsno1");
+            Label lsno = (Label)e.Row.FindControl("lblSno");
             // RowCreated fires before DataBinding, so on a bind the DataBinding handler later
             // overwrites this value. Both give RowIndex + 1.
             lsno.Text = (Convert.ToInt32(e.Row.RowIndex) + 1).ToString();
@@ -285,32 +294,10 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Assigns the page field first, so code that uses GridView1 works with this same instance.
-    /// Columns are added before the grid is bound. A grid with AutoGenerateColumns false shows only
-    /// these template columns.
-    /// </summary>
-    private GridView BuildGridView1()
-    {
-        GridView grid = new GridView();
-        GridView1 = grid;
-        grid.ID = "GridView1";
-        grid.Attributes["Style"] = "margin-bottom: 15px; margin-top: 15px;\r\n                        width: auto;";
-        grid.Font.Names = new string[] { "Times New Roman" };
-        grid.AutoGenerateColumns = false;
-        grid.BackColor = System.Drawing.Color.AliceBlue;
-        BuildGridView1Columns(grid.Columns);
-        BuildGridView1HeaderStyle(grid.HeaderStyle);
-        grid.SelectedIndexChanged += SelectedIndexChanged;
-        grid.RowCreated += OnRowCreated;
-        grid.RowDataBound += gridview1_OnRowDataBound;
-        return grid;
-    }
-
-    /// <summary>
     /// The span is stored in lblTestName so that handlers can set the test name shown in the
     /// heading bar.
     /// </summary>
-    private HtmlGenericControl BuildTestDetailsLblDiv()
+    protected HtmlGenericControl BuildTestDetailsLblDiv()
     {
         HtmlGenericControl div = new HtmlGenericControl("div");
         testDetailsLblDiv = div;
@@ -323,7 +310,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
         return div;
     }
 
-    private TemplateField BuildSnoField()
+    protected TemplateField BuildSnoField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "S.No";
@@ -346,7 +333,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
         return field;
     }
 
-    private TemplateField BuildSelectField()
+    protected TemplateField BuildSelectField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "Select";
@@ -365,7 +352,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
     /// Only "test" is visible. criteria_no, examcode, bind and bindNote travel hidden with each
     /// row, so the data source must supply all five columns or Eval throws.
     /// </summary>
-    private TemplateField BuildTestField()
+    protected TemplateField BuildTestField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "Test";
@@ -385,7 +372,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
     /// Both examdate and exmdt are bound hidden next to the drop-down, so the data source must
     /// supply both columns.
     /// </summary>
-    private TemplateField BuildExamDateField()
+    protected TemplateField BuildExamDateField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "Exam-Date";
@@ -399,7 +386,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
         return field;
     }
 
-    private TemplateField BuildExamMonthField()
+    protected TemplateField BuildExamMonthField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "Exam-Month";
@@ -412,7 +399,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
         return field;
     }
 
-    private TemplateField BuildExamYearField()
+    protected TemplateField BuildExamYearField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "Exam-Year";
@@ -428,7 +415,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
     /// <summary>
     /// entdt and entrydate are both required columns of the bound data for the same reason.
     /// </summary>
-    private TemplateField BuildEntryDateField()
+    protected TemplateField BuildEntryDateField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "Entry-Date";
@@ -442,7 +429,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
         return field;
     }
 
-    private TemplateField BuildEntryMonthField()
+    protected TemplateField BuildEntryMonthField()
     {
         TemplateField field = new TemplateField();
         field.HeaderText = "Entry-Month";

@@ -222,6 +222,28 @@ namespace ASP
             return div;
         }
 
+        /// <summary>
+        /// Assigns the page field first, so code that uses GridView1 works with this same instance.
+        /// Columns are added before the grid is bound. A grid with AutoGenerateColumns false shows only
+        /// these template columns.
+        /// </summary>
+        private GridView BuildGridView1()
+        {
+            GridView grid = new GridView();
+            GridView1 = grid;
+            grid.ID = "GridView1";
+            grid.Attributes["Style"] = "margin-bottom: 15px; margin-top: 15px;\r\n                        width: auto;";
+            grid.Font.Names = new string[] { "Times New Roman" };
+            grid.AutoGenerateColumns = false;
+            grid.BackColor = System.Drawing.Color.AliceBlue;
+            __BuildControl__control3(grid.Columns);
+            __BuildControl__control34(grid.HeaderStyle);
+            grid.SelectedIndexChanged += SelectedIndexChanged;
+            grid.RowCreated += OnRowCreated;
+            grid.RowDataBound += gridview1_OnRowDataBound;
+            return grid;
+        }
+
         private Label CreateBoundLabel(string id, bool visible, EventHandler binder)
         {
             Label label = new Label();

@@ -15,7 +15,7 @@ namespace ASP
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                        "));
             System.Web.UI.WebControls.Label @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control254();
+            @__ctrl1 = this.BuildMaxMarkLabel();
             __parser.AddParsedSubObject(@__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                    "));
         }
@@ -190,10 +190,10 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control239(System.Web.UI.WebControls.DataControlFieldCollection __ctrl) {
             System.Web.UI.WebControls.TemplateField @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control240();
+            @__ctrl1 = this.BuildPartColumn();
             __ctrl.Add(@__ctrl1);
             System.Web.UI.WebControls.TemplateField @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control248();
+            @__ctrl2 = this.BuildCoColumn();
             __ctrl.Add(@__ctrl2);
             System.Web.UI.WebControls.TemplateField @__ctrl3;
             @__ctrl3 = this.__BuildControl__control252();

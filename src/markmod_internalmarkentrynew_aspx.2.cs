@@ -355,21 +355,21 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control35(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
-            System.Web.UI.WebControls.TemplateField field1 = this.@__BuildControl__control36();
+            System.Web.UI.WebControls.TemplateField field1 = this.BuildSnoField();
             @__ctrl.Add(field1);
-            System.Web.UI.WebControls.TemplateField field2 = this.@__BuildControl__control40();
+            System.Web.UI.WebControls.TemplateField field2 = this.BuildSelectField();
             @__ctrl.Add(field2);
-            System.Web.UI.WebControls.TemplateField field3 = this.@__BuildControl__control43();
+            System.Web.UI.WebControls.TemplateField field3 = this.BuildTestField();
             @__ctrl.Add(field3);
-            System.Web.UI.WebControls.TemplateField field4 = this.@__BuildControl__control51();
+            System.Web.UI.WebControls.TemplateField field4 = this.BuildExamDateField();
             @__ctrl.Add(field4);
-            System.Web.UI.WebControls.TemplateField field5 = this.@__BuildControl__control57();
+            System.Web.UI.WebControls.TemplateField field5 = this.BuildExamMonthField();
             @__ctrl.Add(field5);
-            System.Web.UI.WebControls.TemplateField field6 = this.@__BuildControl__control62();
+            System.Web.UI.WebControls.TemplateField field6 = this.BuildExamYearField();
             @__ctrl.Add(field6);
-            System.Web.UI.WebControls.TemplateField field7 = this.@__BuildControl__control67();
+            System.Web.UI.WebControls.TemplateField field7 = this.BuildEntryDateField();
             @__ctrl.Add(field7);
-            System.Web.UI.WebControls.TemplateField field8 = this.@__BuildControl__control73();
+            System.Web.UI.WebControls.TemplateField field8 = this.BuildEntryMonthField();
             @__ctrl.Add(field8);
             System.Web.UI.WebControls.TemplateField field9 = this.@__BuildControl__control78();
             @__ctrl.Add(field9);

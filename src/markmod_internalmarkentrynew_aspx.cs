@@ -651,6 +651,44 @@ namespace ASP
             @__ctrl.Value = "-1";
             return @__ctrl;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
+            @__parser.AddParsedSubObject(this.@__BuildControlhdnDescTotal());
+            @__parser.AddParsedSubObject(this.@__BuildControllblStripHead());
+            @__parser.AddParsedSubObject(this.@__BuildControllblSubDetails());
+            @__parser.AddParsedSubObject(this.BuildGridView1());
+            @__parser.AddParsedSubObject(this.@__BuildControllblErrorMsg());
+            @__parser.AddParsedSubObject(this.BuildTestDetailsLblDiv());
+            @__parser.AddParsedSubObject(this.@__BuildControlGridView2());
+            @__parser.AddParsedSubObject(this.@__BuildControlchkretest());
+            @__parser.AddParsedSubObject(this.@__BuildControlbtnok());
+            @__parser.AddParsedSubObject(this.@__BuildControlbtnReport());
+            @__parser.AddParsedSubObject(this.@__BuildControlDiv1());
+            @__parser.AddParsedSubObject(this.@__BuildControldivReport());
+            @__parser.AddParsedSubObject(this.@__BuildControldivReportNew());
+            @__parser.AddParsedSubObject(this.@__BuildControllblNote2());
+            @__parser.AddParsedSubObject(this.@__BuildControlSelectedGridCellIndex());
+            @__parser.AddParsedSubObject(this.@__BuildControldivPopSpread());
+            @__parser.AddParsedSubObject(this.@__BuildControldivpopalter());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(markmod_internalmarkentrynew_aspx @__ctrl) {
+            @__ctrl.MasterPageFile = "~/MarkMod/CAMSubSiteMaster.master";
+            this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
+            this.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent2)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(@__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(@__fileDependencies);
+        }
     }
 }
 
