@@ -285,8 +285,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtender2";
             @__ctrl.TargetControlID = "txtQ1";
-            // The value 3 combines the Numbers and LowercaseLetters flags. Custom is not included,
-            // so the ValidChars below are not part of the Q1 filter.
+            // The value 3 combines the Numbers and Custom flags, so digits and the ValidChars below
+            // may be typed into Q1.
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
             // Repeated characters such as the second comma add nothing, because ValidChars is read
             // as a set of characters.
@@ -354,8 +354,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtender3";
             @__ctrl.TargetControlID = "txtQ2";
-            // The value 3 combines Numbers and LowercaseLetters, the same filter used for Q1, Q3,
-            // Q4, quiz and assignment.
+            // The value 3 combines Numbers and Custom, the same filter used for Q1, Q3, Q4, quiz
+            // and assignment.
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
             @__ctrl.ValidChars = " ,.,-";
             return @__ctrl;
@@ -489,8 +489,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "FilteredTextBoxExtender5";
             @__ctrl.TargetControlID = "txtQ4";
-            // The value 3 combines Numbers and LowercaseLetters, the same filter used for the
-            // other mark boxes.
+            // The value 3 combines Numbers and Custom, the same filter used for the other mark
+            // boxes.
             @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
             @__ctrl.ValidChars = " ,.,-";
             return @__ctrl;
