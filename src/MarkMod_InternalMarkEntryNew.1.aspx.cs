@@ -425,7 +425,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
     private static decimal? ReadMark(TextBox box, decimal max)
     {
         decimal mark;
-        if (decimal.TryParse(box.Text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out mark) && mark <= max && (mark >= 0 || mark == -1))
+        if (decimal.TryParse(box.Text.Trim(), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out mark) && mark <= max && (mark >= 0 || mark == -1))
         {
             return mark;
         }

@@ -146,6 +146,9 @@ public class EntryTests
         page.Set("$txtQ1", "51");
         await page.Click("$btnSave");
         Assert.Equal("Invalid Mark 51 (maximum 50)", page.Text("lblaltermsgs"));
+        page.Set("$txtQ1", "1,5");
+        await page.Click("$btnSave");
+        Assert.Equal("Invalid Mark 1,5 (maximum 50)", page.Text("lblaltermsgs"));
 
         page = await OpenEntry(3, 0);
         page.Set("GridView3$ctl02$txttest", "3");
