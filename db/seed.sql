@@ -34,7 +34,7 @@ insert into question (criteria_no, part_no, part_name, q_no, sub1, sub2, co_no, 
     (8, 1, 'Part A', '1', 'a', '', 1, 2),
     (8, 1, 'Part A', '2', 'a', '', 1, 2),
     (8, 2, 'Part B', '3', 'a', 'i', 2, 16),
-    (8, 2, 'Part B', '4', 'b', 'ii', 2, 20);
+    (8, 2, 'Part B', '3', 'b', 'ii', 2, 20);
 
 insert into sub_subject (subject_no, name, co_no, max_mark) values
     (3, 'Experiment 1', 1, 10),

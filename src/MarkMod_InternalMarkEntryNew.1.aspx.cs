@@ -571,7 +571,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
             ? "select st.roll_no as rollno, st.reg_no as regno, st.student_type, st.applicationno, st.admn_no, st.stud_name as studname, m.*"
                 + " from mark m join student st on st.app_no = m.app_no where m.exam_code = @exam order by st.roll_no"
             : (bool)details["has_questions"]
-            ? "select st.roll_no, st.stud_name, m.marks, 'Q' || q.q_no as item, qm.mark from mark m join student st on st.app_no = m.app_no"
+            ? "select st.roll_no, st.stud_name, m.marks, concat_ws(' ', 'Q' || q.q_no, nullif(q.sub1, ''), nullif(q.sub2, '')) as item, qm.mark from mark m join student st on st.app_no = m.app_no"
                 + " join question q on q.criteria_no = @criteria left join question_mark qm on qm.master_id = q.master_id and qm.exam_code = m.exam_code and qm.app_no = m.app_no"
                 + " where m.exam_code = @exam order by st.roll_no, q.part_no, q.master_id"
             : "select st.roll_no, st.stud_name, m.marks, p.name as item, pm.mark from mark m join student st on st.app_no = m.app_no"

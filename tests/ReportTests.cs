@@ -57,12 +57,13 @@ public class ReportTests
     {
         PageSession page = await EntryTests.OpenEntry(3, 0);
         page.Set("GridView3$ctl02$txttest", "2");
+        page.Set("GridView3$ctl04$txttest", "10");
         page.Set("GridView3$ctl05$txttest", "15");
         await page.Click("$Save");
         await Report(page, 0);
 
-        Assert.Equal(new[] { "S.No", "Roll No", "Student Name", "Q1", "Q2", "Q3", "Q4", "Total" }, page.Rows("GridReport")[0]);
-        Assert.Equal(new[] { "1", "25CS001", "Anitha R", "2", "", "", "15", "17" }, page.Rows("GridReport")[1]);
+        Assert.Equal(new[] { "S.No", "Roll No", "Student Name", "Q1 a", "Q2 a", "Q3 a i", "Q3 b ii", "Total" }, page.Rows("GridReport")[0]);
+        Assert.Equal(new[] { "1", "25CS001", "Anitha R", "2", "", "10", "15", "27" }, page.Rows("GridReport")[1]);
 
         page = await EntryTests.OpenEntry(2, 0);
         page.Set("gridLab$ctl03$txttest", "6");
