@@ -35,7 +35,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
     protected FilteredTextBoxExtender FilteredTextBoxExtender1, FilteredTextBoxExtender2, FilteredTextBoxExtender3, FilteredTextBoxExtender4, FilteredTextBoxExtender5;
     protected FilteredTextBoxExtender FilteredTextBoxExtender6, FilteredTextBoxExtender7, FilteredTextBoxExtender8, FilteredTextBoxExtender9;
 
-    // Read by the first commit's unwired methods only; no builder makes them.
+    // Read only by the unwired methods in MarkMod_InternalMarkEntryNew.aspx.GridView2.cs; no builder makes them.
     protected Button btn_setting;
     protected HtmlGenericControl popinsert, subinsert, div1, insert1;
     protected Panel Panel1;
