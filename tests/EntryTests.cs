@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using Xunit;
 
 /// <summary>
-/// Jobs 4-9: open entry for a test, move between students, save, status, delete, close.
+/// Open entry for a test, move between students, save, status, delete, close.
 /// </summary>
 public class EntryTests
 {

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using Xunit;
 
 /// <summary>
-/// Job 10: the marks report of a ticked test.
+/// The marks report of a ticked test.
 /// </summary>
 public class ReportTests
 {

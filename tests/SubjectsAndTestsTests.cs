@@ -6,7 +6,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Jobs 1-3: the subject list, a subject's tests, and a test's dates.
+/// The subject list, a subject's tests, and a test's dates.
 /// </summary>
 public class SubjectsAndTestsTests
 {
