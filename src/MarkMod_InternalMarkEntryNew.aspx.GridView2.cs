@@ -51,7 +51,7 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
             Label lsno = (Label)e.Row.FindControl("lblSno");
             // RowCreated fires before DataBinding, so on a bind the DataBinding handler later
             // overwrites this value. Both give RowIndex + 1.
-            lsno.Text = (Convert.ToInt32(e.Row.RowIndex) + 1).ToString();
+            lsno.Text = (e.Row.RowIndex + 1).ToString();
         }
     }
     #endregion

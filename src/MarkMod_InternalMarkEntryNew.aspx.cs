@@ -513,9 +513,8 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
             decimal? descriptive = Total(marks.GetRange(0, 4));
             StoreMark(marks[0], marks[1], marks[2], marks[3], descriptive, marks[4], marks[5], Total(new decimal?[] { descriptive, marks[4], marks[5] }));
         }
-        int index = int.Parse(lblSuNo.Text);
         BindStudents();
-        ShowStudent(index);
+        ShowStudent(int.Parse(lblSuNo.Text));
     }
 
     /// <summary>
@@ -540,9 +539,8 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
     {
         Execute("delete from mark where " + where + "; delete from question_mark where " + where + "; delete from sub_subject_mark where " + where,
             "@exam", ExamCode(), "@app", AppNo());
-        int index = int.Parse(lblSuNo.Text);
         BindStudents();
-        ShowStudent(index);
+        ShowStudent(int.Parse(lblSuNo.Text));
     }
 
     protected void Delete_Click(object sender, EventArgs e)
