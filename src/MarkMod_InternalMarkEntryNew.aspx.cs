@@ -563,9 +563,9 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
             return;
         }
         DataRow details = TestDetails(test);
-        bool grid = (bool)details["has_questions"] || (bool)details["has_parts"];
+        bool perItem = (bool)details["has_questions"] || (bool)details["has_parts"];
         object[] args = { "@exam", details["exam_code"], "@criteria", details["criteria_no"] };
-        DataTable marks = GetData(!grid
+        DataTable marks = GetData(!perItem
             ? "select st.roll_no as rollno, st.reg_no as regno, st.student_type, st.applicationno, st.admn_no, st.stud_name as studname, m.*"
                 + " from mark m join student st on st.app_no = m.app_no where m.exam_code = @exam order by st.roll_no"
             : (bool)details["has_questions"]
@@ -577,11 +577,11 @@ public partial class MarkMod_InternalMarkEntryNew : System.Web.UI.Page
                 + " left join sub_subject_mark pm on pm.sub_subject_id = p.id and pm.exam_code = m.exam_code and pm.app_no = m.app_no"
                 + " where m.exam_code = @exam order by st.roll_no, p.id", args);
         lblErrorMsg.Visible = marks.Rows.Count == 0;
-        divReport.Visible = GridReport.Visible = grid && marks.Rows.Count > 0;
-        divReportNew.Visible = !grid && marks.Rows.Count > 0;
+        divReport.Visible = GridReport.Visible = perItem && marks.Rows.Count > 0;
+        divReportNew.Visible = !perItem && marks.Rows.Count > 0;
         GridView4.Visible = !(bool)details["lab"];
         GridView5.Visible = (bool)details["lab"];
-        if (!grid)
+        if (!perItem)
         {
             GridView reportGrid = GridView5.Visible ? GridView5 : GridView4;
             reportGrid.DataSource = marks;
